@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+
+namespace Model
+{
+    public class CustomHKModel
+    {
+        public static readonly List<CustomHKModel> Instance = new Lazy<List<CustomHKModel>>(() => new List<CustomHKModel>()).Value;
+        public CustomHKModel()
+        {
+        }
+        public string CustomHot_Key { get; set; }
+
+        public string CustomHot_KeyIsShow { get; set; }
+        public string CustomHot_KeyBoard { get; set; }
+        public string ChkName { get; set; }
+    }
+}

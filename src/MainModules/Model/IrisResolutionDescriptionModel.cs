@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace Model
+{
+    public class IrisResolutionDescriptionModel
+    {
+        public static readonly List<IrisResolutionDescriptionModel> Instance = new Lazy<List<IrisResolutionDescriptionModel>>(() => new List<IrisResolutionDescriptionModel>()).Value;
+        public IrisResolutionDescriptionModel()
+        {
+        }
+        public List<string> Descriptions { get; set; }
+        public string PidVid { get; set; }
+        public int ResolutionIndex { get; set; }
+        public string VideoResolution { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Model.Enums
+{
+    public enum CompressionEnum
+    {
+        Standard,
+        Low,
+        High,
+        Disable_IHQC
+    }
+}

@@ -1,0 +1,6 @@
+using MToolKit.MVVM.Message;
+
+namespace Model.Event
+{
+    public class WPFEvent : MVVMEvent { }
+}
