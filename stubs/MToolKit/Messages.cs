@@ -1,0 +1,7 @@
+// Stand-in for the MToolKit MVVM toolkit, which no registry serves: only what src/ uses.
+namespace MToolKit.MVVM.Message
+{
+    public class MVVMEvent { }
+    public class MVVMMessage { }
+    public class MVVMRललSBIMessage { }
+}
