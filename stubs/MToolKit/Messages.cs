@@ -3,5 +3,5 @@ namespace MToolKit.MVVM.Message
 {
     public class MVVMEvent { }
     public class MVVMMessage { }
-    public class MVVMRललSBIMessage { }
+    public class MVVMDialogMessage { }
 }

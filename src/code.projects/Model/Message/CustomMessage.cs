@@ -3,5 +3,5 @@ using MToolKit.MVVM.Message;
 namespace Model.Message
 {
     public class WPFMessage : MVVMMessage { }
-    public class WPFDialogMessage : MVVMRललSBIMessage { public int TitleHeight { set; get; } }
+    public class WPFDialogMessage : MVVMDialogMessage { public int TitleHeight { set; get; } }
 }
