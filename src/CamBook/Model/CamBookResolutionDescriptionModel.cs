@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 
 namespace Model
@@ -11,9 +10,6 @@ namespace Model
         /// <summary>
         /// Статический экземпляр доступных вариантов разрешений на получаемую картинку
         /// </summary>
-        public static readonly List<CamBookResolutionDescriptionModel> Instance = new Lazy<List<CamBookResolutionDescriptionModel>>(() =>
-        {
-            return new List<CamBookResolutionDescriptionModel>();
-        }).Value;
+        public static readonly List<CamBookResolutionDescriptionModel> Instance = new List<CamBookResolutionDescriptionModel>();
     }
 }

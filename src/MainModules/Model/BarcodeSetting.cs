@@ -1,10 +1,8 @@
-using System;
-
 namespace Model
 {
     public class BarcodeSetting
     {
-        public static readonly BarcodeSetting Instance = new Lazy<BarcodeSetting>(() => new BarcodeSetting()).Value;
+        public static readonly BarcodeSetting Instance = new BarcodeSetting();
         public BarcodeSetting()
         {
         }

@@ -1,11 +1,10 @@
-using System;
 using System.Collections.Generic;
 
 namespace Model
 {
     public class CustomHKModel
     {
-        public static readonly List<CustomHKModel> Instance = new Lazy<List<CustomHKModel>>(() => new List<CustomHKModel>()).Value;
+        public static readonly List<CustomHKModel> Instance = new List<CustomHKModel>();
         public CustomHKModel()
         {
         }

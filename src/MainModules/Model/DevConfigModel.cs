@@ -1,11 +1,10 @@
-using System;
 using System.Collections.Generic;
 
 namespace Model
 {
     public class DevConfigModel
     {
-        public static readonly List<DevConfigModel> Instance = new Lazy<List<DevConfigModel>>(() => new List<DevConfigModel>()).Value;
+        public static readonly List<DevConfigModel> Instance = new List<DevConfigModel>();
         public DevConfigModel()
         {
         }

@@ -1,11 +1,10 @@
-using System;
 using System.Collections.Generic;
 
 namespace Model
 {
     public class FtpConnectRecordModel
     {
-        public static readonly List<FtpConnectRecordModel> Instance = new Lazy<List<FtpConnectRecordModel>>().Value;
+        public static readonly List<FtpConnectRecordModel> Instance = new List<FtpConnectRecordModel>();
         public FtpConnectRecordModel()
         {
         }

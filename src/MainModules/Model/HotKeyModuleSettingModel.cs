@@ -1,11 +1,10 @@
-using System;
 using System.Collections.Generic;
 
 namespace Model
 {
     public class HotKeyModuleSettingModel
     {
-        public static readonly List<HotKeyModuleSettingModel> Instance = new Lazy<List<HotKeyModuleSettingModel>>(() => new List<HotKeyModuleSettingModel>()).Value;
+        public static readonly List<HotKeyModuleSettingModel> Instance = new List<HotKeyModuleSettingModel>();
         public HotKeyModuleSettingModel()
         {
         }

@@ -1,10 +1,8 @@
-using System;
-
 namespace Model
 {
     public class HotKeySettingModel
     {
-        public static readonly HotKeySettingModel Instance = new Lazy<HotKeySettingModel>(() => new HotKeySettingModel()).Value;
+        public static readonly HotKeySettingModel Instance = new HotKeySettingModel();
         public HotKeySettingModel()
         {
         }

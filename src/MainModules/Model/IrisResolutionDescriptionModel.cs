@@ -1,11 +1,10 @@
-using System;
 using System.Collections.Generic;
 
 namespace Model
 {
     public class IrisResolutionDescriptionModel
     {
-        public static readonly List<IrisResolutionDescriptionModel> Instance = new Lazy<List<IrisResolutionDescriptionModel>>(() => new List<IrisResolutionDescriptionModel>()).Value;
+        public static readonly List<IrisResolutionDescriptionModel> Instance = new List<IrisResolutionDescriptionModel>();
         public IrisResolutionDescriptionModel()
         {
         }

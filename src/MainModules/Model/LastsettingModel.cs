@@ -1,11 +1,10 @@
-using System;
 using Model.Enums;
 
 namespace Model
 {
     public class LastsettingModel
     {
-        public static readonly LastsettingModel Instance = new Lazy<LastsettingModel>(() => new LastsettingModel()).Value;
+        public static readonly LastsettingModel Instance = new LastsettingModel();
         public LastsettingModel()
         {
         }

@@ -1,11 +1,10 @@
-using System;
 using System.Collections.Generic;
 
 namespace Model
 {
     public class ModuleLastSettingModel
     {
-        public static readonly List<ModuleLastSettingModel> Instance = new Lazy<List<ModuleLastSettingModel>>(() => new List<ModuleLastSettingModel>()).Value;
+        public static readonly List<ModuleLastSettingModel> Instance = new List<ModuleLastSettingModel>();
         public ModuleLastSettingModel()
         {
         }

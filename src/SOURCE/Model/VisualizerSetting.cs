@@ -1,4 +1,3 @@
-using System;
 using System.Diagnostics.CodeAnalysis;
 using Model.Enums;
 
@@ -6,7 +5,7 @@ namespace Model
 {
     public class VisualizerSetting
     {
-        public static readonly VisualizerSetting Instance = new Lazy<VisualizerSetting>(() => new VisualizerSetting()).Value;
+        public static readonly VisualizerSetting Instance = new VisualizerSetting();
         public string OutputVideo { get; set; }
         public string PrefixVideo { get; set; }
         public string SelectBtn { get; set; }
